@@ -12,21 +12,26 @@ using Xunit;
 namespace ExBulkAdmin.Tests
 {
     /// <summary>
-    /// A fresh folder that the program runs in, as its current directory: its config file and
-    /// the database ExBATData.accdb made from stubs/ExBATData.sql.
+    /// A fresh folder that the program runs in, as its current directory: its config file (by the
+    /// name the program writes it by; the tests' own config gives the connection string) and
+    /// the database ExBATData.accdb made from stubs/ExBATData.sql. The program finds users.xlsx
+    /// beside its host (Application.StartupPath: under the test run, the test host's folder),
+    /// so a fresh copy is put there for the test's time.
     /// </summary>
     public sealed class ProgramFolder : IDisposable
     {
         private readonly string oldDirectory = Environment.CurrentDirectory;
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "ExBulkAdmin." + Guid.NewGuid().ToString("N"));
+        public readonly string Workbook = Path.Combine(Application.StartupPath, "users.xlsx");
 
         public ProgramFolder()
         {
             string output = AppDomain.CurrentDomain.BaseDirectory;
             Directory.CreateDirectory(Folder);
-            File.Copy(Path.Combine(output, "ExBulkAdmin.exe.config"), Path.Combine(Folder, "ExBulkAdmin.exe.config"));
+            File.Copy(Path.Combine(output, "ExBulkAdmin.exe.config"), Path.Combine(Folder, "ExBulkAdmin.exe.Config"));
             Environment.CurrentDirectory = Folder;
             Sql(File.ReadAllText(Path.Combine(output, "ExBATData.sql")));
+            File.Copy(Path.Combine(output, "users.xlsx"), Workbook, true);
         }
 
         public void Sql(string sql)
@@ -58,6 +63,7 @@ namespace ExBulkAdmin.Tests
         {
             Environment.CurrentDirectory = oldDirectory;
             Directory.Delete(Folder, true);
+            File.Delete(Workbook);
         }
     }
 
