@@ -16,7 +16,7 @@ namespace ExBulkAdmin.Tests
     /// name the program writes it by; the tests' own config gives the connection string) and
     /// the database ExBATData.accdb made from stubs/ExBATData.sql. The program finds users.xlsx
     /// beside its host (Application.StartupPath: under the test run, the test host's folder),
-    /// so a fresh copy is put there for the test's time.
+    /// so a fresh copy is put there for the test's time. The user settings go back to their defaults after.
     /// </summary>
     public sealed class ProgramFolder : IDisposable
     {
@@ -64,6 +64,7 @@ namespace ExBulkAdmin.Tests
             Environment.CurrentDirectory = oldDirectory;
             Directory.Delete(Folder, true);
             File.Delete(Workbook);
+            ADBulkAdmin.Properties.Settings.Default.Reset();
         }
     }
 
