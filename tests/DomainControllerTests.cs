@@ -56,6 +56,7 @@ namespace ExBulkAdmin.Tests
                 Type(form, DC, Admin, Password);
                 Assert.Contains("Settings: Connect to the specified DC Successfully!", Ui.Answer(() => Ui.Click(form, "button1Save")));
                 Assert.True(form.IsDisposed);
+                Assert.DoesNotContain(Password, ADBulkAdmin.Properties.Settings.Default.userPwd);
 
                 form = new SetSettings();
                 form.Show();

@@ -3,6 +3,8 @@ using System.Configuration;
 using System.Data;
 using System.Data.OleDb;
 using System.IO;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using System.DirectoryServices;
@@ -24,7 +26,15 @@ namespace ADBulkAdmin
             {
                 textBox2dcName.Text = Properties.Settings.Default.dcName;
                 textBox3userName.Text = Properties.Settings.Default.userName;
-                textBox4Pwd.Text = Properties.Settings.Default.userPwd;
+                try
+                {
+                    textBox4Pwd.Text = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(Properties.Settings.Default.userPwd), null, DataProtectionScope.CurrentUser));
+                }
+                catch (Exception)
+                {
+                    // a password saved before it was encrypted
+                    textBox4Pwd.Text = Properties.Settings.Default.userPwd;
+                }
             }
 
             // get the file path of datasource
@@ -257,7 +267,7 @@ namespace ADBulkAdmin
                     // 存储配置文件
                     Properties.Settings.Default.dcName = PublicClass.adPathPublic;
                     Properties.Settings.Default.userName = PublicClass.username;
-                    Properties.Settings.Default.userPwd = PublicClass.password;
+                    Properties.Settings.Default.userPwd = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(PublicClass.password), null, DataProtectionScope.CurrentUser));
                     Properties.Settings.Default.Save();
                 }
                 else
